@@ -103,12 +103,19 @@ namespace ice_films_viewer.Tests {
 			return (T)typeof(Form1).GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(Form);
 		}
 
-		// calls a handler of Form1 (or of another form) as its designer wires it
-		protected static void Call(object form, string method, params object[] args) {
-			form.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(form, args);
+		// raises a handler of a form as its designer wires it: (sender, e)
+		protected static void Fire(object form, string handler, EventArgs e = null) {
+			MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+			method.Invoke(form, new object[] { null, e ?? (method.GetParameters()[1].ParameterType == typeof(EventArgs) ? EventArgs.Empty : null) });
 		}
-		protected void Call(string method, params object[] args) {
-			Call(Form, method, args);
+		protected void Fire(string handler, EventArgs e = null) {
+			Fire(Form, handler, e);
+		}
+
+		// selects a title of the list as a click does
+		protected void Select(string title) {
+			ListBox list = Get <ListBox>("listafilme");
+			list.SelectedIndex = list.Items.IndexOf(title);
 		}
 
 		protected string Status {
