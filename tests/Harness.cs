@@ -68,9 +68,9 @@ namespace ice_films_viewer.Tests {
 
 		public void Dispose() {
 			closer.Stop();
-			if (Form != null) {
-				Form.Close();
-				Form.Dispose();
+			foreach (Form f in Application.OpenForms.Cast <Form>().ToList()) {
+				f.Close();
+				f.Dispose();
 			}
 			Application.DoEvents();
 		}
@@ -116,6 +116,16 @@ namespace ice_films_viewer.Tests {
 		protected void Select(string title) {
 			ListBox list = Get <ListBox>("listafilme");
 			list.SelectedIndex = list.Items.IndexOf(title);
+		}
+
+		// the open form of that type (subtitle, AddUrl, updater, mulogin)
+		protected static T Open <T>() where T : Form {
+			T form = null;
+			Until(() => (form = Application.OpenForms.OfType <T>().FirstOrDefault()) != null);
+			return form;
+		}
+		protected static TField Field <TField>(object form, string field) {
+			return (TField)form.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
 		}
 
 		protected string Status {
