@@ -30,6 +30,7 @@ namespace ice_films_viewer.Tests {
 		protected readonly string Dir = Path.Combine(Path.GetTempPath(), "mu-tests", Guid.NewGuid().ToString("N"));
 		protected Form1 Form;
 		protected DialogResult Answer = DialogResult.OK;
+		protected string FileAnswer;
 		protected readonly List <string> Messages = new List <string>();
 		private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
 
@@ -47,7 +48,9 @@ namespace ice_films_viewer.Tests {
 						Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
 						f.DialogResult = Answer;
 					} else if (f.GetType().Name == "DialogForm") {
-						f.DialogResult = DialogResult.Cancel;
+						FileDialog dialog = (FileDialog)f.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+						dialog.FileName = FileAnswer;
+						f.DialogResult = FileAnswer == null ? DialogResult.Cancel : DialogResult.OK;
 					}
 				}
 			};
@@ -55,11 +58,12 @@ namespace ice_films_viewer.Tests {
 		}
 
 		// creates the tables (Program.createTables), fills them when asked, and shows Form1 until Form1_Load is done
-		protected Form1 Start(bool seed = true) {
+		protected Form1 Start(bool seed = true, Action prepare = null) {
 			typeof(Form1).Assembly.GetType("ice_films_viewer.Program").GetMethod("createTables").Invoke(null, null);
 			if (seed) {
 				Sql(Seed);
 			}
+			prepare?.Invoke();
 			Form = new Form1();
 			Form.Show();
 			Until(() => Get <ToolStripStatusLabel>("downloaded").Text != "");

@@ -9,11 +9,12 @@ namespace ice_films_viewer.Tests {
 		[Fact]
 		public void FirstStartInAnEmptyFolderCreatesTheTablesAndAsksForAPlayer() {
 			Settings["playerurl"] = "";
+			FileAnswer = Player;
 			Start(seed: false);
 			Assert.True(File.Exists(Path.Combine(Dir, "megadata.sqlite")));
 			Assert.StartsWith("Movies: 0 * TV Shows: 0 * Episodes: 0", Status);
 			Assert.Contains(Messages, m => m.StartsWith("Please select location of your favorite player."));
-			Assert.Equal("Player: System default", Settings["playerurl"]);
+			Assert.Equal(Player, Settings["playerurl"]);
 		}
 
 		[Fact]
