@@ -101,13 +101,12 @@ class Handler(BaseHTTPRequestHandler):
             q.update({k: v[0] for k, v in parse_qs(body).items()})
         try:
             answer = self.route(host, path, q)
+            if not answer:
+                self.send(404, "<html><body><h1>404 Not Found</h1></body></html>")
+            elif answer is not True:
+                self.send(*answer) if isinstance(answer, tuple) else self.send(200, answer)
         except (BrokenPipeError, ConnectionResetError):
-            return
-        if answer is True:
-            return
-        if not answer:
-            return self.send(404, "<html><body><h1>404 Not Found</h1></body></html>")
-        self.send(*answer) if isinstance(answer, tuple) else self.send(200, answer)
+            pass  # the client went away, as a cancelled download does
 
     def send(self, code, body, ctype="text/html", headers=()):
         body = body.encode() if isinstance(body, str) else body

@@ -11,6 +11,7 @@ namespace ice_films_viewer.Tests {
 			Select("Harbor Lights (2010) (Movies)");
 			Get <ListBox>("listsources").SelectedIndex = 0;
 			Fire("listsources_MouseDoubleClick");
+			Assert.True(Until(() => subtitle.videoname == "Harbor.Lights.2010.DVDRip.XviD-ICE"));
 			Fire("vistaButton2_Click");
 			subtitle sub = Open <subtitle>();
 			Assert.Equal("Harbor Lights", Field <TextBox>(sub, "querytxt").Text);
@@ -83,8 +84,8 @@ namespace ice_films_viewer.Tests {
 			Start();
 			Fire("megauploadLoginToolStripMenuItem_Click");
 			WebBrowser browser = Field <WebBrowser>(Open <mulogin>(), "loginBrowser");
+			Assert.True(Until(() => browser.DocumentText.Contains("<input type=password name=password>")));
 			Assert.Equal("http://www.megaupload.com/?c=login", browser.Url.ToString());
-			Assert.Contains("<input type=password name=password>", browser.DocumentText);
 		}
 	}
 }

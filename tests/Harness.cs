@@ -71,12 +71,12 @@ namespace ice_films_viewer.Tests {
 		}
 
 		public void Dispose() {
-			closer.Stop();
 			foreach (Form f in Application.OpenForms.Cast <Form>().ToList()) {
 				f.Close();
 				f.Dispose();
 			}
 			Application.DoEvents();
+			closer.Stop();
 		}
 
 		protected static object Sql(string sql, params object[] args) {

@@ -34,9 +34,75 @@ namespace ice_films_viewer.Tests {
 			Select("Harbor Lights (2010) (Movies)");
 			Get <ListBox>("listsources").SelectedIndex = 1;
 			Fire("listsources_MouseDoubleClick");
-			Assert.Contains("The current source is no longer valid it will be deleted from database.", Messages);
+			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")));
 			Assert.Equal(0L, Sql("select count(*) from iceurl where megaurl = 'http://www.megaupload.com/?d=HL10DEAD'"));
 			Assert.Equal(new object[] { "Source 1" }, Get <ListBox>("listsources").Items.Cast <object>());
+		}
+	
+		[Fact]
+		public void DoubleClickOnAMovieOrAnEpisodeAndEnterPlayTheFirstSource() {
+			Start();
+			TextBox address = Get <TextBox>("megaurl");
+			Select("Quiet Valley (2009) (Movies)");
+			Fire("listafilme_DoubleClick");
+			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=QV09C3D4"));
+			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Quiet Valley (2009) (Movies).avi"))));
+
+			Select("Night Shift (2009) (TV)");
+			Fire("listafilme_DoubleClick");
+			Select("1x02 Double Time");
+			Fire("listafilme_DoubleClick");
+			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=NS0102BB"));
+			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Night Shift1x02 Double Time.avi"))));
+
+			Select("..");
+			Fire("listafilme_MouseClick");
+			Get <TextBox>("cautatxt").Text = "Harbor";
+			Fire("cautatxt_KeyUp_1", new KeyEventArgs(Keys.Return));
+			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=HL10A1B2"));
+			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Harbor Lights (2010) (Movies).avi"))));
+		}
+
+		[Fact]
+		public void CancelDownloadStopsTheDownloadAndCancelClearsTheStatus() {
+			Start();
+			Select("Harbor Lights (2010) (Movies)");
+			Fire("listafilme_DoubleClick");
+			FileInfo video = new FileInfo(Path.Combine(Dir, "Harbor Lights (2010) (Movies).avi"));
+			Assert.True(Until(() => Get <Label>("label1").Text.StartsWith("Buffering")));
+			Fire("button2_Click_3");
+			Assert.False(Get <Button>("canceldld").Visible || Get <ProgressODoom.ProgressBarEx>("movieprogress").Visible);
+			Until(() => false, 1);
+			video.Refresh();
+			long size = video.Length;
+			Until(() => false, 2);
+			video.Refresh();
+			Assert.Equal(size, video.Length);
+			Assert.True(size < HarborLightsSize);
+			Fire("button1_Click_2");
+			Assert.Equal("", Get <Label>("label1").Text);
+		}
+
+		[Fact]
+		public void DownloadVideoSavesTheWholeFileWithoutStartingThePlayer() {
+			Start();
+			Select("Quiet Valley (2009) (Movies)");
+			Fire("downloadVideoToolStripMenuItem_Click");
+			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			Assert.Equal((long)(4.03 * 1024 * 1024), new FileInfo(Path.Combine(Dir, "Quiet Valley (2009) (Movies).avi")).Length);
+			Assert.False(File.Exists(PlayerLog));
+		}
+
+		[Fact]
+		public void PlayURLPlaysAFileHostAddressAndWarnsOfAnyOther() {
+			Start();
+			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=IG10E5F6";
+			Fire("vistaButton3_Click");
+			Assert.True(Until(() => File.Exists(PlayerLog)));
+			Assert.StartsWith(Path.Combine(Dir, "The.Iron.Garden.2010.DVDRip.XviD-ICE.avi"), File.ReadAllText(PlayerLog));
+			Get <TextBox>("megaurl").Text = "http://www.example.com/?d=IG10E5F6";
+			Fire("vistaButton3_Click");
+			Assert.Contains("Please insert a valid megaupload address!", Messages);
 		}
 	}
 }

@@ -1,8 +1,9 @@
 // Stand-in for a web browser engine (a renderer, which is not rebuilt): the assembly "mono-webkit" that Mono's
 // System.Windows.Forms.WebBrowser loads when MONO_BROWSER_ENGINE=webkit. It draws nothing. It loads pages
 // (http and https through WebClient, so that http_proxy applies; local files; about:blank), raises the load
-// events that make WebBrowser fire DocumentCompleted, keeps the page's text for DocumentText and Document.Write,
-// and runs a page's inline scripts with Jint, giving them location and document.getElementById(id).innerHTML.
+// events that make WebBrowser fire DocumentCompleted (from the message loop), keeps the page's text for
+// DocumentText and Document.Write, and runs a page's inline scripts with Jint, giving them location and
+// document.getElementById(id).innerHTML.
 // Members that the program never calls throw NotSupportedException.
 using System;
 using System.Collections.Generic;
@@ -11,6 +12,7 @@ using System.Net;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using System.Text.RegularExpressions;
+using System.Threading;
 using Mono.WebBrowser;
 using Mono.WebBrowser.DOM;
 
@@ -20,12 +22,17 @@ namespace Mono.WebKit {
 		private string html = "";
 		private Dictionary <string, string> elements = new Dictionary <string, string>();
 		private IDocument document;
+		private System.Windows.Forms.Control owner;
+		private int navigations;
 
 		public WebBrowser() {
 			document = Dom.Make <IDocument>(documentMember);
 		}
 
-		public bool Load(IntPtr handle, int width, int height) { return true; }
+		public bool Load(IntPtr handle, int width, int height) {
+			owner = System.Windows.Forms.Control.FromHandle(handle);
+			return true;
+		}
 		public bool Initialized { get { return true; } }
 		public IDocument Document { get { return document; } }
 		public INavigation Navigation { get { return this; } }
@@ -71,7 +78,7 @@ namespace Mono.WebKit {
 			// as in the engine that the program was written for, a reload raises no load events (Mono's WebBrowser
 			// reloads whenever the control is enabled again); a written about:blank page keeps what was written
 			if (!url.StartsWith("about:")) {
-				load();
+				load(fetch(url));
 			}
 		}
 
@@ -85,13 +92,31 @@ namespace Mono.WebKit {
 				return;
 			}
 			this.url = url;
-			load();
+			int navigation = ++navigations;
+			// about:blank is there at once; other pages are fetched in the background and come from the message loop,
+			// as in the engine that the program was written for, and a newer navigation takes the place of this one
+			if (url.StartsWith("about:")) {
+				show("");
+			} else {
+				ThreadPool.QueueUserWorkItem(state => {
+					string page = fetch(url);
+					owner.BeginInvoke((Action)(() => {
+						if (navigation == navigations) {
+							show(page);
+						}
+					}));
+				});
+			}
+		}
+
+		private void show(string page) {
+			load(page);
 			LoadCommited?.Invoke(this, new LoadCommitedEventArgs(url));
 			LoadFinished?.Invoke(this, new LoadFinishedEventArgs(url));
 		}
 
-		private void load() {
-			html = fetch(url);
+		private void load(string page) {
+			html = page;
 			elements.Clear();
 			foreach (Match script in Regex.Matches(html, "<script[^>]*>(.*?)</script>", RegexOptions.Singleline | RegexOptions.IgnoreCase)) {
 				runScript(script.Groups[1].Value);
@@ -99,9 +124,6 @@ namespace Mono.WebKit {
 		}
 
 		private static string fetch(string url) {
-			if (url.StartsWith("about:")) {
-				return "";
-			}
 			if (url.StartsWith("http:") || url.StartsWith("https:")) {
 				try {
 					return new WebClient().DownloadString(url);
