@@ -104,5 +104,18 @@ namespace ice_films_viewer.Tests {
 			Fire("vistaButton3_Click");
 			Assert.Contains("Please insert a valid megaupload address!", Messages);
 		}
+	
+		[Fact]
+		public void InMegavideoModePlayingFetchesTheFlvAndStartsThePlayerOnIt() {
+			File.Copy(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "evaluate.html"), Path.Combine(Dir, "evaluate.html"));
+			Settings["usemega"] = true;
+			Start();
+			Select("Harbor Lights (2010) (Movies)");
+			Get <ListBox>("listsources").SelectedIndex = 0;
+			Fire("listsources_MouseDoubleClick");
+			Assert.True(Until(() => File.Exists(PlayerLog)));
+			Assert.StartsWith(Path.Combine(Dir, "Harbor Lights (2010).flv") + " ", File.ReadAllText(PlayerLog));
+			Assert.False(File.Exists(Path.Combine(Dir, "Harbor Lights (2010).avi")));
+		}
 	}
 }
