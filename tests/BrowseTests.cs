@@ -105,8 +105,7 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal(new object[] { "Source 1" }, Get <ListBox>("listsources").Items.Cast <object>());
 			Select("..");
 			Fire("listafilme_MouseClick");
-			Assert.Contains("Night Shift (2009) (TV)", Titles);
-			Assert.False(Get <bool>("inEplist"));
+			Assert.Equal("Night Shift (2009) (TV)", Get <ListBox>("listafilme").SelectedItem);
 		}
 
 		[Fact]

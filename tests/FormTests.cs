@@ -11,7 +11,7 @@ namespace ice_films_viewer.Tests {
 			Select("Harbor Lights (2010) (Movies)");
 			Get <ListBox>("listsources").SelectedIndex = 0;
 			Fire("listsources_MouseDoubleClick");
-			Assert.True(Until(() => subtitle.videoname == "Harbor.Lights.2010.DVDRip.XviD-ICE"));
+			Assert.True(Until(() => Get <TextBox>("megaurl").Text == "http://www.megaupload.com/?d=HL10A1B2"));
 			Fire("vistaButton2_Click");
 			subtitle sub = Open <subtitle>();
 			Assert.Equal("Harbor Lights", Field <TextBox>(sub, "querytxt").Text);

@@ -34,7 +34,11 @@ namespace ice_films_viewer.Tests {
 		protected readonly List <string> Messages = new List <string>();
 		private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
 
+		private readonly SynchronizationContext testContext = SynchronizationContext.Current;
+
 		protected Harness() {
+			// as under Application.Run: asynchronous completions (WebClient) come through the UI thread's messages
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
 			Directory.CreateDirectory(Dir);
 			Directory.SetCurrentDirectory(Dir);
 			Settings.Reset();
@@ -77,6 +81,7 @@ namespace ice_films_viewer.Tests {
 			}
 			Application.DoEvents();
 			closer.Stop();
+			SynchronizationContext.SetSynchronizationContext(testContext);
 		}
 
 		protected static object Sql(string sql, params object[] args) {

@@ -30,15 +30,33 @@ namespace ice_films_viewer.Tests {
 
 		[Fact]
 		public void ADeadLinkIsReportedAndItsSourceDeleted() {
-			Start();
+			Start(prepare: () => Sql("insert into icetv (title,videoid,megaurl) values('Night Shift (2009)','2x01 Return','http://www.megaupload.com/?d=NSDEAD01')"));
+			ListBox sources = Get <ListBox>("listsources");
 			Select("Harbor Lights (2010) (Movies)");
-			Get <ListBox>("listsources").SelectedIndex = 1;
+			sources.SelectedIndex = 1;
 			Fire("listsources_MouseDoubleClick");
-			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")));
+			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")), string.Join("|", Messages) + " url=" + Get <TextBox>("megaurl").Text + " src=" + string.Join(",", sources.Items.Cast <object>()) + " sel=" + sources.SelectedIndex);
+			Messages.Clear();
 			Assert.Equal(0L, Sql("select count(*) from iceurl where megaurl = 'http://www.megaupload.com/?d=HL10DEAD'"));
-			Assert.Equal(new object[] { "Source 1" }, Get <ListBox>("listsources").Items.Cast <object>());
+			Assert.Equal(new object[] { "Source 1" }, sources.Items.Cast <object>());
+
+			Select("Night Shift (2009) (TV)");
+			Fire("listafilme_DoubleClick");
+			Select("2x01 Return");
+			sources.SelectedIndex = 1;
+			Fire("listsources_MouseDoubleClick");
+			Assert.True(Until(() => Messages.Count > 0));
+			Assert.Equal(0L, Sql("select count(*) from icetv where megaurl = 'http://www.megaupload.com/?d=NSDEAD01'"));
+			Assert.Equal(new object[] { "Source 1" }, sources.Items.Cast <object>());
 		}
-	
+
+		// the user stops the download before picking another title (a new play in the same instant would find the
+		// file host's client still busy with the old one)
+		private void StopDownload() {
+			Fire("button2_Click_3");
+			Assert.True(Until(() => !Get <System.Net.WebClient>("client").IsBusy));
+		}
+
 		[Fact]
 		public void DoubleClickOnAMovieOrAnEpisodeAndEnterPlayTheFirstSource() {
 			Start();
@@ -47,6 +65,7 @@ namespace ice_films_viewer.Tests {
 			Fire("listafilme_DoubleClick");
 			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=QV09C3D4"));
 			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Quiet Valley (2009) (Movies).avi"))));
+			StopDownload();
 
 			Select("Night Shift (2009) (TV)");
 			Fire("listafilme_DoubleClick");
@@ -54,6 +73,7 @@ namespace ice_films_viewer.Tests {
 			Fire("listafilme_DoubleClick");
 			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=NS0102BB"));
 			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Night Shift1x02 Double Time.avi"))));
+			StopDownload();
 
 			Select("..");
 			Fire("listafilme_MouseClick");

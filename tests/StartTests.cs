@@ -51,9 +51,11 @@ namespace ice_films_viewer.Tests {
 			Settings.Save();
 			File.WriteAllText(Path.Combine(Dir, "old.avi"), "");
 			File.WriteAllText(Path.Combine(Dir, "old.flv"), "");
+			File.WriteAllText(Path.Combine(Dir, "old.srt"), "");
 			Start();
 			Assert.Equal(keep, File.Exists(Path.Combine(Dir, "old.avi")));
 			Assert.Equal(keep, File.Exists(Path.Combine(Dir, "old.flv")));
+			Assert.Equal(keep, File.Exists(Path.Combine(Dir, "old.srt")));
 			Assert.Equal(keep, Get <ToolStripMenuItem>("keepVideosToolStripMenuItem").Checked);
 			Assert.Equal(keep, Get <ToolStripMenuItem>("useMegavideoToolStripMenuItem").Checked);
 			Assert.False(Get <ToolStripMenuItem>("updateOnStartupToolStripMenuItem").Checked);

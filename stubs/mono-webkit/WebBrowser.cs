@@ -98,14 +98,14 @@ namespace Mono.WebKit {
 			if (url.StartsWith("about:")) {
 				show("");
 			} else {
-				ThreadPool.QueueUserWorkItem(state => {
+				new Thread(() => {
 					string page = fetch(url);
 					owner.BeginInvoke((Action)(() => {
 						if (navigation == navigations) {
 							show(page);
 						}
 					}));
-				});
+				}) { IsBackground = true }.Start();
 			}
 		}
 
