@@ -6,7 +6,7 @@ STUBS=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 RUN="$STUBS/.run"
 mkdir -p "$RUN"
 if [ ! -f "$RUN/host.pem" ]; then
-	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA" -keyout "$RUN/ca.key" -out "$RUN/ca.pem" 2>/dev/null
+	openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=Stand-in CA $RANDOM$RANDOM" -keyout "$RUN/ca.key" -out "$RUN/ca.pem" 2>/dev/null
 	openssl req -newkey rsa:2048 -nodes -subj "/CN=downloads.example" -keyout "$RUN/host.key" -out "$RUN/host.csr" 2>/dev/null
 	echo "subjectAltName=DNS:downloads.example" > "$RUN/san.ext"
 	openssl x509 -req -in "$RUN/host.csr" -CA "$RUN/ca.pem" -CAkey "$RUN/ca.key" -CAcreateserial -days 3650 \

@@ -84,7 +84,11 @@ class Handler(BaseHTTPRequestHandler):
         self.send_response(200, "Connection Established")
         self.end_headers()
         self.tunnel = self.path.split(":")[0]
-        conn = self.server.tls.wrap_socket(self.connection, server_side=True)
+        try:
+            conn = self.server.tls.wrap_socket(self.connection, server_side=True)
+        except (ssl.SSLError, ConnectionResetError):
+            self.close_connection = True
+            return  # the client did not trust the certificate, or went away
         self.connection, self.rfile = conn, conn.makefile("rb")
         self.wfile = TunnelWriter(conn)
         self.close_connection = False

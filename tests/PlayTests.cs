@@ -50,9 +50,11 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal(new object[] { "Source 1" }, sources.Items.Cast <object>());
 		}
 
-		// the user stops the download before picking another title (a new play in the same instant would find the
-		// file host's client still busy with the old one)
-		private void StopDownload() {
+		// the file host's page of that id is loaded and the video saved under that name; then the user stops the download
+		// before picking another title (a new play in the same instant would find the client still busy with this one)
+		private void AssertDownloads(string id, string video) {
+			Assert.True(Until(() => Get <TextBox>("megaurl").Text == "http://www.megaupload.com/?d=" + id));
+			Assert.True(Until(() => File.Exists(Path.Combine(Dir, video + ".avi"))));
 			Fire("button2_Click_3");
 			Assert.True(Until(() => !Get <System.Net.WebClient>("client").IsBusy));
 		}
@@ -60,27 +62,21 @@ namespace ice_films_viewer.Tests {
 		[Fact]
 		public void DoubleClickOnAMovieOrAnEpisodeAndEnterPlayTheFirstSource() {
 			Start();
-			TextBox address = Get <TextBox>("megaurl");
 			Select("Quiet Valley (2009) (Movies)");
 			Fire("listafilme_DoubleClick");
-			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=QV09C3D4"));
-			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Quiet Valley (2009) (Movies).avi"))));
-			StopDownload();
+			AssertDownloads("QV09C3D4", "Quiet Valley (2009) (Movies)");
 
 			Select("Night Shift (2009) (TV)");
 			Fire("listafilme_DoubleClick");
 			Select("1x02 Double Time");
 			Fire("listafilme_DoubleClick");
-			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=NS0102BB"));
-			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Night Shift1x02 Double Time.avi"))));
-			StopDownload();
+			AssertDownloads("NS0102BB", "Night Shift1x02 Double Time");
 
 			Select("..");
 			Fire("listafilme_MouseClick");
 			Get <TextBox>("cautatxt").Text = "Harbor";
 			Fire("cautatxt_KeyUp_1", new KeyEventArgs(Keys.Return));
-			Assert.True(Until(() => address.Text == "http://www.megaupload.com/?d=HL10A1B2"));
-			Assert.True(Until(() => File.Exists(Path.Combine(Dir, "Harbor Lights (2010) (Movies).avi"))));
+			AssertDownloads("HL10A1B2", "Harbor Lights (2010) (Movies)");
 		}
 
 		[Fact]
