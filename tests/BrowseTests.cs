@@ -51,6 +51,10 @@ namespace ice_films_viewer.Tests {
 			Get <NumericUpDown>("pag").Value = 4;
 			Fire("vistaButton5_Click");
 			Assert.Equal(new object[] { "Quiet Valley (2009)" }, Titles);
+			Search("type to search", "Both", "2010");
+			Assert.Equal(new object[] { "Harbor Lights (2010) (Movies)", "Paper Town (2010) (TV)", "The Iron Garden (2010) (Movies)" }, Titles);
+			Search("type to search", "Both", "Added");
+			Assert.Equal(new object[] { "Harbor Lights (2010) (Movies)", "Night Shift (2009) (TV)", "Paper Town (2010) (TV)", "The Iron Garden (2010) (Movies)" }, Titles);
 		}
 
 		[Fact]
