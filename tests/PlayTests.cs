@@ -112,6 +112,9 @@ namespace ice_films_viewer.Tests {
 		[Fact]
 		public void PlayURLPlaysAFileHostAddressAndWarnsOfAnyOther() {
 			Start();
+			Select("Quiet Valley (2009) (Movies)");
+			Fire("downloadVideoToolStripMenuItem_Click");
+			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
 			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=IG10E5F6";
 			Fire("vistaButton3_Click");
 			Assert.True(Until(() => File.Exists(PlayerLog)));
