@@ -119,6 +119,13 @@ namespace ice_films_viewer.Tests {
 			Fire("vistaButton3_Click");
 			Assert.True(Until(() => File.Exists(PlayerLog)));
 			Assert.StartsWith(Path.Combine(Dir, "The.Iron.Garden.2010.DVDRip.XviD-ICE.avi"), File.ReadAllText(PlayerLog));
+			Assert.Equal("http://www.megaupload.com/?d=IG10E5F6", Get <TextBox>("megaurl").Text);
+			// a dead address is reported and deletes no other title's source
+			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=NOSUCH01";
+			Fire("vistaButton3_Click");
+			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")));
+			Assert.Equal(1L, Sql("select count(*) from iceurl where megaurl = 'http://www.megaupload.com/?d=QV09C3D4'"));
+			Assert.Equal("http://www.megaupload.com/?d=NOSUCH01", Get <TextBox>("megaurl").Text);
 			Get <TextBox>("megaurl").Text = "http://www.example.com/?d=IG10E5F6";
 			Fire("vistaButton3_Click");
 			Assert.Contains("Please insert a valid megaupload address!", Messages);
