@@ -142,6 +142,14 @@ namespace ice_films_viewer.Tests {
 			Assert.True(Until(() => File.Exists(PlayerLog)));
 			Assert.StartsWith(Path.Combine(Dir, "Harbor Lights (2010).flv") + " ", File.ReadAllText(PlayerLog));
 			Assert.False(File.Exists(Path.Combine(Dir, "Harbor Lights (2010).avi")));
+			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			// Play URL loads the file host's page, which saves an .avi, whatever the option says
+			File.Delete(PlayerLog);
+			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=NS0201CC";
+			Fire("vistaButton3_Click");
+			Assert.True(Until(() => File.Exists(PlayerLog)));
+			Assert.StartsWith(Path.Combine(Dir, "Night.Shift.S02E01.HDTV.XviD-LOL.avi") + " ", File.ReadAllText(PlayerLog));
+			Assert.Equal("Playing Night.Shift.S02E01.HDTV.XviD-LOL", Get <Label>("label1").Text);
 		}
 	}
 }
