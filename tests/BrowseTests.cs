@@ -132,6 +132,11 @@ namespace ice_films_viewer.Tests {
 			Assert.Empty(Titles);
 			Fire("deleteToolStripMenuItem_Click");
 			Assert.Contains("Please select a title.", Messages);
+			Get <ComboBox>("catCmb").SelectedItem = "Movies";
+			Select("The Iron Garden (2010)");
+			Fire("addToFavoritesToolStripMenuItem_Click");
+			Fire("vistaButton1_Click");
+			Assert.Equal(new object[] { "The Iron Garden (2010) (Movies)" }, Titles);
 		}
 	}
 }
