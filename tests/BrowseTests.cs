@@ -110,6 +110,11 @@ namespace ice_films_viewer.Tests {
 			Select("..");
 			Fire("listafilme_MouseClick");
 			Assert.Equal("Night Shift (2009) (TV)", Get <ListBox>("listafilme").SelectedItem);
+			// a new list forgets the selection of the last one: the second movie's details show
+			Get <ComboBox>("catCmb").SelectedItem = "Movies";
+			Select("Quiet Valley (2009)");
+			Assert.Equal("Quiet Valley (2009)", Get <Label>("label5").Text);
+			Assert.Equal(new object[] { "Source 1" }, Get <ListBox>("listsources").Items.Cast <object>());
 		}
 
 		[Fact]
