@@ -12,6 +12,12 @@ namespace ice_films_viewer.Tests {
 			get { return Path.Combine(Dir, "player.log"); }
 		}
 
+		// the progress says the download is complete, which it does at the last whole MB, and the client has saved the whole file
+		private void AssertCompleted() {
+			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			Assert.True(Until(() => !Get <System.Net.WebClient>("client").IsBusy));
+		}
+
 		[Fact]
 		public void DoubleClickOnASourceDownloadsTheVideoAndStartsThePlayerPastThreeMB() {
 			Start();
@@ -24,7 +30,7 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal(video, played.Substring(0, played.LastIndexOf(' ')));
 			Assert.InRange(long.Parse(played.Substring(played.LastIndexOf(' ') + 1)), 3000001, HarborLightsSize - 1);
 			Assert.Equal("Playing Harbor Lights (2010) (Movies)", Get <Label>("label1").Text);
-			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			AssertCompleted();
 			Assert.Equal(HarborLightsSize, new FileInfo(video).Length);
 		}
 
@@ -104,7 +110,7 @@ namespace ice_films_viewer.Tests {
 			Start();
 			Select("Quiet Valley (2009) (Movies)");
 			Fire("downloadVideoToolStripMenuItem_Click");
-			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			AssertCompleted();
 			Assert.Equal((long)(4.03 * 1024 * 1024), new FileInfo(Path.Combine(Dir, "Quiet Valley (2009) (Movies).avi")).Length);
 			Assert.False(File.Exists(PlayerLog));
 		}
@@ -114,7 +120,7 @@ namespace ice_films_viewer.Tests {
 			Start();
 			Select("Quiet Valley (2009) (Movies)");
 			Fire("downloadVideoToolStripMenuItem_Click");
-			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			AssertCompleted();
 			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=IG10E5F6";
 			Fire("vistaButton3_Click");
 			Assert.True(Until(() => File.Exists(PlayerLog)));
@@ -142,7 +148,7 @@ namespace ice_films_viewer.Tests {
 			Assert.True(Until(() => File.Exists(PlayerLog)));
 			Assert.StartsWith(Path.Combine(Dir, "Harbor Lights (2010).flv") + " ", File.ReadAllText(PlayerLog));
 			Assert.False(File.Exists(Path.Combine(Dir, "Harbor Lights (2010).avi")));
-			Assert.True(Until(() => Get <ProgressODoom.ProgressBarEx>("movieprogress").Text == "Video download completed"));
+			AssertCompleted();
 			// Play URL loads the file host's page, which saves an .avi, whatever the option says
 			File.Delete(PlayerLog);
 			Get <TextBox>("megaurl").Text = "http://www.megaupload.com/?d=NS0201CC";
