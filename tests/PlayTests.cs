@@ -30,6 +30,15 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal(video, played.Substring(0, played.LastIndexOf(' ')));
 			Assert.InRange(long.Parse(played.Substring(played.LastIndexOf(' ') + 1)), 3000001, HarborLightsSize - 1);
 			Assert.Equal("Playing Harbor Lights (2010) (Movies)", Get <Label>("label1").Text);
+			// the page of the source, picked again, completes while the download runs: the download starts again,
+			// and a player of another name is started as GOM Player is
+			File.Copy(Player, Path.Combine(Dir, "mpv"));
+			Settings["playerurl"] = Path.Combine(Dir, "mpv");
+			File.Delete(PlayerLog);
+			Assert.True(Get <System.Net.WebClient>("client").IsBusy);
+			Fire("sourceBrowser_DocumentCompleted");
+			Assert.True(Until(() => File.Exists(PlayerLog)));
+			Assert.StartsWith(video + " ", File.ReadAllText(PlayerLog));
 			AssertCompleted();
 			Assert.Equal(HarborLightsSize, new FileInfo(video).Length);
 		}
@@ -56,13 +65,10 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal(new object[] { "Source 1" }, sources.Items.Cast <object>());
 		}
 
-		// the file host's page of that id is loaded and the video saved under that name; then the user stops the download
-		// before picking another title (a new play in the same instant would find the client still busy with this one)
+		// the file host's page of that id is loaded and the video saved under that name; the next title is picked while it downloads
 		private void AssertDownloads(string id, string video) {
 			Assert.True(Until(() => Get <TextBox>("megaurl").Text == "http://www.megaupload.com/?d=" + id));
 			Assert.True(Until(() => File.Exists(Path.Combine(Dir, video + ".avi"))));
-			Fire("button2_Click_3");
-			Assert.True(Until(() => !Get <System.Net.WebClient>("client").IsBusy));
 		}
 
 		[Fact]
