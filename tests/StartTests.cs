@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using Xunit;
 
@@ -30,6 +31,31 @@ namespace ice_films_viewer.Tests {
 			Assert.Equal("Movies: 3 * TV Shows: 2 * Episodes: 4 * Total videos: 7", Status);
 			Assert.Equal(new object[] { "Harbor Lights (2010) (Movies)", "Night Shift (2009) (TV)", "Paper Town (2010) (TV)", "Quiet Valley (2009) (Movies)", "The Iron Garden (2010) (Movies)" },
 				Get <ListBox>("listafilme").Items.Cast <object>());
+		}
+
+		// every request goes through the stand-in server but those for the update server, which find nothing listening
+		private class NoUpdateServer : IWebProxy {
+			private readonly IWebProxy proxy = WebRequest.DefaultWebProxy;
+			public ICredentials Credentials { get; set; }
+			public Uri GetProxy(Uri uri) {
+				return uri.Host == "updates.example" ? new Uri("http://127.0.0.1:9") : proxy.GetProxy(uri);
+			}
+			public bool IsBypassed(Uri uri) {
+				return false;
+			}
+		}
+
+		[Fact]
+		public void AStartWithoutTheUpdateServerStillShowsTheDownloadTotalAndFillsTheList() {
+			IWebProxy proxy = WebRequest.DefaultWebProxy;
+			WebRequest.DefaultWebProxy = new NoUpdateServer();
+			try {
+				Start();
+			} finally {
+				WebRequest.DefaultWebProxy = proxy;
+			}
+			Assert.Equal(" * MU Player was dowloaded by 6605 users", Get <ToolStripStatusLabel>("downloaded").Text);
+			Assert.Equal(5, Get <ListBox>("listafilme").Items.Count);
 		}
 
 		[Fact]
