@@ -50,7 +50,7 @@ namespace ice_films_viewer.Tests {
 			Select("Harbor Lights (2010) (Movies)");
 			sources.SelectedIndex = 1;
 			Fire("listsources_MouseDoubleClick");
-			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")), string.Join("|", Messages) + " url=" + Get <TextBox>("megaurl").Text + " src=" + string.Join(",", sources.Items.Cast <object>()) + " sel=" + sources.SelectedIndex);
+			Assert.True(Until(() => Messages.Contains("The current source is no longer valid it will be deleted from database.")));
 			Messages.Clear();
 			Assert.Equal(0L, Sql("select count(*) from iceurl where megaurl = 'http://www.megaupload.com/?d=HL10DEAD'"));
 			Assert.Equal(new object[] { "Source 1" }, sources.Items.Cast <object>());
